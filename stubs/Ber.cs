@@ -1,5 +1,4 @@
 // Stand-in: the BER encoding of SNMP (RFC 1157, X.690) shared by the two stand-in SNMP libraries.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
