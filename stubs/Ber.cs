@@ -1,6 +1,7 @@
 // Stand-in: the BER encoding of SNMP (RFC 1157, X.690) shared by the two stand-in SNMP libraries.
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 
 namespace SnmpStubs
     {
@@ -25,6 +26,14 @@ namespace SnmpStubs
                 length.Insert(0, (byte)(0x80 | length.Count));
                 }
             return new[] { tag }.Concat(length).Concat(content).ToArray();
+            }
+
+        /// <summary>
+        /// An OCTET STRING holding the text's UTF-8 bytes.
+        /// </summary>
+        public static byte[] Text(string text)
+            {
+            return Tlv(0x04, Encoding.UTF8.GetBytes(text));
             }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using SnmpStubs;
 
 namespace Lextm.SharpSnmpLib
@@ -20,7 +19,7 @@ namespace Lextm.SharpSnmpLib
 
         public OctetString(string text)
             {
-            ber = Ber.Tlv(0x04, Encoding.UTF8.GetBytes(text));
+            ber = Ber.Text(text);
             }
 
         public byte[] ToBytes()

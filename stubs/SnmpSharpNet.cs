@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using SnmpStubs;
 
 namespace SnmpSharpNet
@@ -24,7 +23,7 @@ namespace SnmpSharpNet
 
         public OctetString(string text)
             {
-            ber = Ber.Tlv(0x04, Encoding.UTF8.GetBytes(text));
+            ber = Ber.Text(text);
             }
         }
 
@@ -64,7 +63,7 @@ namespace SnmpSharpNet
                 Ber.Integer(specificTrap),
                 Ber.Integer(timeStamp, 0x43),
                 Ber.Tlv(Ber.Sequence, bindings.bindings.ToArray()));
-            byte[] message = Ber.Tlv(Ber.Sequence, Ber.Integer(0), Ber.Tlv(0x04, Encoding.UTF8.GetBytes(community)), pdu);
+            byte[] message = Ber.Tlv(Ber.Sequence, Ber.Integer(0), Ber.Text(community), pdu);
             using (var udp = new UdpClient(AddressFamily.InterNetwork))
                 {
                 udp.Send(message, message.Length, new IPEndPoint(receiver.address, receiverPort));
