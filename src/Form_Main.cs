@@ -175,8 +175,7 @@ http://belvalor.example";
 
         /// <summary>
         /// Sets OID on the agent address over v1 with the write community and a 3000 ms timeout.
-        /// Null or empty msg is sent as an empty string. Every exception is swallowed inside, so
-        /// the caller never sees a failure.
+        /// Null or empty msg is sent as an empty string. A failure is shown on the board.
         /// </summary>
         private async Task ReportAsync(string OID, string msg)
             {
@@ -202,11 +201,17 @@ http://belvalor.example";
                     throw new Exception("SNMP SET не выполнен: нет ответа.");
                     }
                 }
-           catch (SnmpException)
+           catch (SnmpException ex)
             {
+            Log($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [ReportAsync] ОШИБКА!\r\n" +
+                $"Тип ошибки: {ex.GetType().Name}\r\n" +
+                $"Описание ошибки:\r\n{ex.Message}\r\n");
             }
-            catch (Exception)
+            catch (Exception ex)
                 {
+                Log($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [ReportAsync] ОШИБКА!\r\n" +
+                    $"Тип ошибки: {ex.GetType().Name}\r\n" +
+                    $"Описание ошибки:\r\n{ex.Message}\r\n");
                 }
             });
             }
