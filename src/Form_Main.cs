@@ -65,19 +65,19 @@ namespace SNMPtrapsender
 
         private void ToolStripMenuItem_Настройка_Параметры_Click(object sender, EventArgs e)
             {
-            Form_Settings aa = new Form_Settings();
+            Form_Settings form_Settings = new Form_Settings();
             // ShowDialog blocks until the settings window closes, so setup rereads the saved
             // values. A failure here is not caught.
-            aa.ShowDialog();
+            form_Settings.ShowDialog();
             setup();
             }
 
         private void toolStripMenuItem_Справка_ИнструкцияПользователя_Click(object sender, EventArgs e)
             {
-            SNMPtrapsender.Form_Info aa = new SNMPtrapsender.Form_Info();
+            Form_Info form_Info = new Form_Info();
             // Shown modeless, so several info windows can be open at once.
-            aa.Text = "Инструкция пользователя";
-            aa.content = @"            
+            form_Info.Text = "Инструкция пользователя";
+            form_Info.content = @"            
 SNMPtrapsender
 
 Программа для отправки сетевых уведомлений (SNMP-trap)
@@ -142,15 +142,15 @@ SNMPtrapsender
 - Если работа с SNMP Вам больше не нужна - отключите службу SNMP.
 
 © BelvaLor 2026.04.09";
-            aa.Show();
+            form_Info.Show();
             
             }
 
         private void toolStripMenuItem_Справка_ОПрограмме_Click(object sender, EventArgs e)
             {
-            SNMPtrapsender.Form_Info aa = new SNMPtrapsender.Form_Info();
-            aa.Text = "О программе";
-            aa.content = @"            
+            Form_Info form_Info = new Form_Info();
+            form_Info.Text = "О программе";
+            form_Info.content = @"            
 SNMPtrapsender
 
 Программа для отправки сетевых уведомлений (SNMP-trap)
@@ -164,7 +164,7 @@ SNMPtrapsender
 Обновление проекта 2026.04.09
 
 http://belvalor.example";
-            aa.Show();
+            form_Info.Show();
             }
 
 
