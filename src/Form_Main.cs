@@ -183,11 +183,11 @@ http://belvalor.example";
             {
             try
                 {
-                var managerIp = IPAddress.Parse(Agent_ipAddress);
+                var agentIp = IPAddress.Parse(Agent_ipAddress);
                 // 161 is the standard SNMP agent port and is not taken from settings.
                 int port = 161;
                 var community = new OctetString(Agent_Write_community);
-                var endpoint = new IPEndPoint(managerIp, port);
+                var endpoint = new IPEndPoint(agentIp, port);
 
                 var oid = new ObjectIdentifier(OID);
                 ISnmpData valueData = string.IsNullOrEmpty(msg) ? new OctetString("") : new OctetString(msg);
