@@ -40,8 +40,8 @@ namespace SNMPtrapsender
             this.toolStripMenuItem_Справка_ОПрограмме = new System.Windows.Forms.ToolStripMenuItem();
             this.timer_Глобальный = new System.Windows.Forms.Timer(this.components);
             this.label_Версия = new System.Windows.Forms.Label();
-            this.button_Test = new System.Windows.Forms.Button();
-            this.textBox_TestOutput = new System.Windows.Forms.TextBox();
+            this.button_Отправить = new System.Windows.Forms.Button();
+            this.textBox_Табло = new System.Windows.Forms.TextBox();
             this.timer_Агент_активен_0 = new System.Windows.Forms.Timer(this.components);
             this.timer_Агент_активен_1 = new System.Windows.Forms.Timer(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
@@ -49,7 +49,7 @@ namespace SNMPtrapsender
             this.timer3 = new System.Windows.Forms.Timer(this.components);
             this.timer_Дежурный = new System.Windows.Forms.Timer(this.components);
             this.timer_Слушатель_приказов = new System.Windows.Forms.Timer(this.components);
-            this.textBox_TestInput = new System.Windows.Forms.TextBox();
+            this.textBox_Сообщение = new System.Windows.Forms.TextBox();
             this.label_Табло = new System.Windows.Forms.Label();
             this.label_Сообщение = new System.Windows.Forms.Label();
             this.menuStrip_Меню.SuspendLayout();
@@ -133,24 +133,24 @@ namespace SNMPtrapsender
             this.label_Версия.Size = new System.Drawing.Size(0, 13);
             this.label_Версия.TabIndex = 24;
             // 
-            // button_Test
+            // button_Отправить
             // 
-            this.button_Test.Location = new System.Drawing.Point(279, 535);
-            this.button_Test.Name = "button_Test";
-            this.button_Test.Size = new System.Drawing.Size(197, 23);
-            this.button_Test.TabIndex = 25;
-            this.button_Test.Text = "Отправить";
-            this.button_Test.UseVisualStyleBackColor = true;
-            this.button_Test.Click += new System.EventHandler(this.button_Test_Click);
+            this.button_Отправить.Location = new System.Drawing.Point(279, 535);
+            this.button_Отправить.Name = "button_Отправить";
+            this.button_Отправить.Size = new System.Drawing.Size(197, 23);
+            this.button_Отправить.TabIndex = 25;
+            this.button_Отправить.Text = "Отправить";
+            this.button_Отправить.UseVisualStyleBackColor = true;
+            this.button_Отправить.Click += new System.EventHandler(this.button_Отправить_Click);
             // 
-            // textBox_TestOutput
+            // textBox_Табло
             // 
-            this.textBox_TestOutput.Location = new System.Drawing.Point(12, 51);
-            this.textBox_TestOutput.Multiline = true;
-            this.textBox_TestOutput.Name = "textBox_TestOutput";
-            this.textBox_TestOutput.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBox_TestOutput.Size = new System.Drawing.Size(750, 233);
-            this.textBox_TestOutput.TabIndex = 26;
+            this.textBox_Табло.Location = new System.Drawing.Point(12, 51);
+            this.textBox_Табло.Multiline = true;
+            this.textBox_Табло.Name = "textBox_Табло";
+            this.textBox_Табло.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBox_Табло.Size = new System.Drawing.Size(750, 233);
+            this.textBox_Табло.TabIndex = 26;
             // 
             // timer_Агент_активен_0
             // 
@@ -186,15 +186,15 @@ namespace SNMPtrapsender
             this.timer_Слушатель_приказов.Enabled = true;
             this.timer_Слушатель_приказов.Interval = 5000;
             // 
-            // textBox_TestInput
+            // textBox_Сообщение
             // 
-            this.textBox_TestInput.Location = new System.Drawing.Point(12, 317);
-            this.textBox_TestInput.MaxLength = 4096;
-            this.textBox_TestInput.Multiline = true;
-            this.textBox_TestInput.Name = "textBox_TestInput";
-            this.textBox_TestInput.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBox_TestInput.Size = new System.Drawing.Size(750, 210);
-            this.textBox_TestInput.TabIndex = 27;
+            this.textBox_Сообщение.Location = new System.Drawing.Point(12, 317);
+            this.textBox_Сообщение.MaxLength = 4096;
+            this.textBox_Сообщение.Multiline = true;
+            this.textBox_Сообщение.Name = "textBox_Сообщение";
+            this.textBox_Сообщение.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBox_Сообщение.Size = new System.Drawing.Size(750, 210);
+            this.textBox_Сообщение.TabIndex = 27;
             // 
             // label_Табло
             // 
@@ -221,9 +221,9 @@ namespace SNMPtrapsender
             this.ClientSize = new System.Drawing.Size(774, 568);
             this.Controls.Add(this.label_Сообщение);
             this.Controls.Add(this.label_Табло);
-            this.Controls.Add(this.textBox_TestInput);
-            this.Controls.Add(this.textBox_TestOutput);
-            this.Controls.Add(this.button_Test);
+            this.Controls.Add(this.textBox_Сообщение);
+            this.Controls.Add(this.textBox_Табло);
+            this.Controls.Add(this.button_Отправить);
             this.Controls.Add(this.label_Версия);
             this.Controls.Add(this.menuStrip_Меню);
             this.MainMenuStrip = this.menuStrip_Меню;
@@ -249,8 +249,8 @@ namespace SNMPtrapsender
         private System.Windows.Forms.Timer timer_Глобальный;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Настройка_Параметры;
         private System.Windows.Forms.Label label_Версия;
-        private System.Windows.Forms.Button button_Test;
-        private System.Windows.Forms.TextBox textBox_TestOutput;
+        private System.Windows.Forms.Button button_Отправить;
+        private System.Windows.Forms.TextBox textBox_Табло;
         private System.Windows.Forms.Timer timer_Агент_активен_0;
         private System.Windows.Forms.Timer timer_Агент_активен_1;
         private System.Windows.Forms.Timer timer1;
@@ -258,7 +258,7 @@ namespace SNMPtrapsender
         private System.Windows.Forms.Timer timer3;
         private System.Windows.Forms.Timer timer_Дежурный;
         private System.Windows.Forms.Timer timer_Слушатель_приказов;
-        private System.Windows.Forms.TextBox textBox_TestInput;
+        private System.Windows.Forms.TextBox textBox_Сообщение;
         private System.Windows.Forms.Label label_Табло;
         private System.Windows.Forms.Label label_Сообщение;
     }

@@ -260,9 +260,9 @@ http://belvalor.example";
         /// Clicks are not blocked during a send, so each click starts its own trap and the board
         /// keeps whichever finishes last.
         /// </summary>
-        private async void button_Test_Click(object sender, EventArgs e)
+        private async void button_Отправить_Click(object sender, EventArgs e)
             {
-            string msg = textBox_TestInput.Text;
+            string msg = textBox_Сообщение.Text;
             await Report_TrapAsync(msg);
             }
 
@@ -272,14 +272,14 @@ http://belvalor.example";
         /// </summary>
         private void Log(string logMessage)
             {
-            if (textBox_TestOutput.InvokeRequired)
+            if (textBox_Табло.InvokeRequired)
                 {
-                textBox_TestOutput.Invoke(new Action<string>(Log), logMessage);
+                textBox_Табло.Invoke(new Action<string>(Log), logMessage);
                 return;
                 }
-            textBox_TestOutput.Clear();
-            textBox_TestOutput.AppendText(logMessage);
-            textBox_TestOutput.ScrollToCaret();
+            textBox_Табло.Clear();
+            textBox_Табло.AppendText(logMessage);
+            textBox_Табло.ScrollToCaret();
             }
         #endregion SNMP_END
         }

@@ -125,9 +125,9 @@ namespace SNMPtrapsender.Tests
                 form.Agent_ipAddress = "127.0.0.1";
                 form.Agent_Read_community = "public";
                 form.OID_REPORT = ".1.3.6.1.2.1.1.6.0";
-                Find<TextBox>(form, "textBox_TestInput").Text = msg;
-                Find<Button>(form, "button_Test").PerformClick();
-                var board = Find<TextBox>(form, "textBox_TestOutput");
+                Find<TextBox>(form, "textBox_Сообщение").Text = msg;
+                Find<Button>(form, "button_Отправить").PerformClick();
+                var board = Find<TextBox>(form, "textBox_Табло");
                 WaitFor(() => board.Text != "");
                 return board.Text;
                 }
