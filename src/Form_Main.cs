@@ -201,12 +201,6 @@ http://belvalor.example";
                     throw new Exception("SNMP SET не выполнен: нет ответа.");
                     }
                 }
-           catch (SnmpException ex)
-            {
-            Log($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [ReportAsync] ОШИБКА!\r\n" +
-                $"Тип ошибки: {ex.GetType().Name}\r\n" +
-                $"Описание ошибки:\r\n{ex.Message}\r\n");
-            }
             catch (Exception ex)
                 {
                 Log($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} [ReportAsync] ОШИБКА!\r\n" +
